@@ -20,12 +20,12 @@ public void OnMouseDown (){
     
     // Resets to -1 once the last index is shown, so the next click's increment reaches 0 and wraps
     // to the first model.
-    if (active_model>models.GetLength(0)-2) active_model= -1;
+    if (active_model>models.Length-2) active_model= -1;
 }
 
 public void HideItem(){
     // Every entry must be assigned, or SetActive throws on the null slot.
-    for (int a = 0; a < models.GetLength(0); a++){
+    for (int a = 0; a < models.Length; a++){
         models[a].SetActive(false);
     }
 }
